@@ -1,0 +1,8 @@
+namespace PincodeFinder.Model
+{
+    public class Cityinformation
+    {
+        public string CityName { get; set; }
+        public string CityCode { get; set; }
+    }
+}
