@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Android.App;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -39,6 +40,9 @@ namespace AndroidHost
         public void Run()
         {
             Current = this;
+            // Like Android's main thread, the phone's runs every continuation itself, in turn.
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             // Android gives each app its files folder.
             Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
             MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, alert) => _alert = alert);
@@ -61,6 +65,7 @@ namespace AndroidHost
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(context);
                 MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
                 MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName);
             }

@@ -21,10 +21,9 @@ namespace PincodeFinder.Views
         public PincodePage()
         {
             InitializeComponent();
-            // The load depends on List_savedCountry being empty, not on List_DBPincode. If
-            // List_savedCountry is already filled, the shared list is bound as it stands, whatever
-            // it holds.
-            if (ModCommon.List_savedCountry.Count == 0)
+            // The database is loaded into the shared List_DBPincode once; later instances of this
+            // page bind that list as it stands.
+            if (ModCommon.List_DBPincode.Count == 0)
             {
                 GetDatabase();
             }
