@@ -18,7 +18,7 @@ namespace PincodeFinder
             // The override must return synchronously, so the dialog is queued rather than awaited.
             Device.BeginInvokeOnMainThread(async () => {
                 bool IsBack = await DisplayAlert("Alert!", "Do you really want to exit?", "Yes", "No");
-                if (IsBack) { System.Diagnostics.Process.GetCurrentProcess().CloseMainWindow(); }
+                if (IsBack) { System.Diagnostics.Process.GetCurrentProcess().Kill(); }
 
             });
             // Returning true cancels default back navigation; the app closes only if the user

@@ -118,7 +118,7 @@ namespace Xamarin.Forms.Platform.Android
 
         public void OpenUriAction(Uri uri)
         {
-            Phone.Current.Say("open " + uri.AbsoluteUri);
+            Phone.Current.Say("open " + uri.OriginalString);
         }
 
         public void QuitApplication()

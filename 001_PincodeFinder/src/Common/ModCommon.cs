@@ -200,9 +200,12 @@ namespace PincodeFinder.Common
             return DependencyService.Get<IShareText>().Share(text);
         }
 
+        /// <summary>
+        /// Opens a map search for the place; its parts may be joined with "+", as a query joins words.
+        /// </summary>
         public static void ShowOnMap(string place)
         {
-            Device.OpenUri(new Uri("https://maps.google.com/maps?q=" + place));
+            Device.OpenUri(new Uri("https://maps.google.com/maps?q=" + place.Replace(" ", "+")));
         }
     }
 }
