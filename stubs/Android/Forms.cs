@@ -19,7 +19,6 @@ namespace Xamarin.Forms
         public static void Init(Context activity, Bundle bundle)
         {
             Device.PlatformServices = new Platform.Android.PlatformServices();
-            Device.SetIdiom(TargetIdiom.Phone);
         }
     }
 }
@@ -33,7 +32,6 @@ namespace Xamarin.Forms.Platform.Android
         protected void LoadApplication(Application application)
         {
             _application = application;
-            Application.Current = application;
         }
 
         public override void OnBackPressed()
