@@ -7,7 +7,7 @@ using SQLite;
 
 namespace PincodeFinder.Common
 {
-    public class ReadAllPincodeList
+    public class ReadAllPincodeList : IDisposable
     {
         /// <summary>
         /// Database file lives in the app's local data folder, so it persists between launches and
@@ -28,6 +28,11 @@ namespace PincodeFinder.Common
         {
             // Loads every row into memory at once; returns an empty list when the table is empty.
             return _database.Table<TABLE_INDIAPINLIST>().ToList();
+        }
+        public void Dispose()
+        {
+            // Closes the connection and releases the database file.
+            _database.Dispose();
         }
     }
 }

@@ -54,10 +54,12 @@ namespace PincodeFinder.Views
                         }
                     }
                 }
-                ReadAllPincodeList obj_ReadAllPincodeList = new ReadAllPincodeList();
-                foreach (var item in obj_ReadAllPincodeList.List_IndianPin())
+                using (ReadAllPincodeList obj_ReadAllPincodeList = new ReadAllPincodeList())
                 {
-                    ModCommon.List_DBPincode.Add(item);
+                    foreach (var item in obj_ReadAllPincodeList.List_IndianPin())
+                    {
+                        ModCommon.List_DBPincode.Add(item);
+                    }
                 }
                 BindingContext = this;
                 collectionPincodelist.ItemsSource = ModCommon.List_DBPincode;
