@@ -30,31 +30,31 @@ namespace PincodeFinder
         {
             // Expects the handler on a Grid's gesture recognizer; any other sender gives null
             // here.
-            var img = sender as Grid;
+            var grid = sender as Grid;
             // Pulse to 120% and back, 75 ms each, before the page is pushed.
-            await img.ScaleTo(1.2, 75);
-            await img.ScaleTo(1, 75);
+            await grid.ScaleTo(1.2, 75);
+            await grid.ScaleTo(1, 75);
             await Navigation.PushAsync(new PincodePage());
         }
         private async void StdCode_Tapped(object sender, EventArgs e)
         {
-            var img = sender as Grid;
-            await img.ScaleTo(1.2, 75);
-            await img.ScaleTo(1, 75);
+            var grid = sender as Grid;
+            await grid.ScaleTo(1.2, 75);
+            await grid.ScaleTo(1, 75);
             await Navigation.PushAsync(new StdCodePage());
         }
         private async void IsdCode_Tapped(object sender, EventArgs e)
         {
-            var img = sender as Grid;
-            await img.ScaleTo(1.2, 75);
-            await img.ScaleTo(1, 75);
+            var grid = sender as Grid;
+            await grid.ScaleTo(1.2, 75);
+            await grid.ScaleTo(1, 75);
             await Navigation.PushAsync(new IsdCodePage());
         }
         private async void BtnRateUs_Tapped(object sender, EventArgs e)
         {   
-            var img = sender as Grid;
-            await img.ScaleTo(1.2, 75);
-            await img.ScaleTo(1, 75);
+            var grid = sender as Grid;
+            await grid.ScaleTo(1.2, 75);
+            await grid.ScaleTo(1, 75);
             await CrossStoreReview.Current.RequestReview(false);
             CrossStoreReview.Current.OpenStoreListing("com.ixtatro.pincodefinder");
 

@@ -73,10 +73,10 @@ namespace PincodeFinder.Views
                 SearchItems(selectedtext);
             }
         }
-        bool IsActive;
+        bool found;
         private async void BtnSearch_Clicked(object sender, EventArgs e)
         {
-            if (!IsActive)
+            if (!found)
             {
                 await DisplayAlert("Message", "Pin Number or Place Name does't exist!!!", "ok");
             }
@@ -90,26 +90,26 @@ namespace PincodeFinder.Views
             if (input_text != "")
             {
                 List_CountryInfo.Clear();
-                IsActive = false;
+                found = false;
                 string search_text = input_text;
-                foreach (var itemin in ModCommon.List_savedCountry)
+                foreach (var item in ModCommon.List_savedCountry)
                 {
                     // Matches when the upper-cased name contains the upper-cased query, when the
                     // code contains the raw query, or when either side has its spaces removed
                     // first, so "NEWZEALAND" and "new zealand" both find a spaced name. Codes are
                     // matched without case or space handling.
-                    if (itemin.CountryName.ToUpper().Contains(search_text.ToUpper()) || itemin.CountryCode.Contains(search_text) ||
-                        itemin.CountryName.ToUpper().Contains(search_text.ToUpper().Replace(" ", "")) || itemin.CountryName.ToUpper().Replace(" ", "").Contains(search_text.ToUpper()))
+                    if (item.CountryName.ToUpper().Contains(search_text.ToUpper()) || item.CountryCode.Contains(search_text) ||
+                        item.CountryName.ToUpper().Contains(search_text.ToUpper().Replace(" ", "")) || item.CountryName.ToUpper().Replace(" ", "").Contains(search_text.ToUpper()))
                     {
-                        List_CountryInfo.Add(itemin);
-                        IsActive = true;
+                        List_CountryInfo.Add(item);
+                        found = true;
                     }
                 }
 
 
-                // When nothing matches, the grid keeps showing the previous results; only IsActive
+                // When nothing matches, the grid keeps showing the previous results; only found, left false,
                 // records the miss, which the Search button reports.
-                if (IsActive)
+                if (found)
                 {
                     // The source is cleared before being set again because List_CountryInfo is the
                     // same list instance each time and is not observable, so reassigning it alone

@@ -16,7 +16,7 @@ namespace PincodeFinder.Views
     {
         private TABLE_INDIAPINLIST obj_TABLE_INDIAPINLIST { get; set; }
         public ObservableCollection<TABLE_INDIAPINLIST> DB_PincodeListSearch = new ObservableCollection<TABLE_INDIAPINLIST>();
-        bool LabelSearchAvailable = false;
+        bool found = false;
 
         public PincodePage()
         {
@@ -96,7 +96,7 @@ namespace PincodeFinder.Views
 
         async void BtnSearch_Clicked(object sender, EventArgs e)
         {
-            if (!LabelSearchAvailable)
+            if (!found)
             {
                 await DisplayAlert("Message", "Pin Number or Place Name does't exist!!!", "ok");
             }
@@ -106,25 +106,25 @@ namespace PincodeFinder.Views
             if (input_text != "")
             {
                 DB_PincodeListSearch.Clear();
-                LabelSearchAvailable = false;
+                found = false;
                 string userVal = input_text;
 
-                foreach (var list_dbpincode in ModCommon.List_DBPincode)
+                foreach (var item in ModCommon.List_DBPincode)
                 {
                     // Four tests, first to match wins: the name contains the query, the code
                     // contains the raw query (case does not apply to digits), the name contains
                     // the query with its spaces removed, or the name with its spaces removed
                     // contains the query. So "navi mumbai" and "navimumbai" both find "NAVI
                     // MUMBAI".
-                    if (list_dbpincode.PINCODEPLACE_NAME.ToUpper().Contains(userVal.ToUpper()) || list_dbpincode.PINCODEPLACE_NO.Contains(userVal) || list_dbpincode.PINCODEPLACE_NAME.ToUpper().Contains(userVal.ToUpper().Replace(" ", "")) || list_dbpincode.PINCODEPLACE_NAME.ToUpper().Replace(" ", "").Contains(userVal.ToUpper()))
+                    if (item.PINCODEPLACE_NAME.ToUpper().Contains(userVal.ToUpper()) || item.PINCODEPLACE_NO.Contains(userVal) || item.PINCODEPLACE_NAME.ToUpper().Contains(userVal.ToUpper().Replace(" ", "")) || item.PINCODEPLACE_NAME.ToUpper().Replace(" ", "").Contains(userVal.ToUpper()))
                     {
-                        DB_PincodeListSearch.Add(list_dbpincode);
-                        LabelSearchAvailable = true;
+                        DB_PincodeListSearch.Add(item);
+                        found = true;
                     }
                 }
                 // When nothing matches, the list keeps showing the previous results and no empty
                 // list replaces them; the Search button reports the miss instead.
-                if (LabelSearchAvailable)
+                if (found)
                 {
                     // The source is cleared before it is set again because DB_PincodeListSearch is
                     // the same instance on every search, and assigning that same object again
@@ -142,10 +142,10 @@ namespace PincodeFinder.Views
 
         private void BtnThreeDotMenu_Tapped(object sender, EventArgs e)
         {
-            var evnetArgs = (e as TappedEventArgs);
+            var eventArgs = (e as TappedEventArgs);
             // The tapped row is kept here because the popup only passes back the item text, and
             // Popup_OnItemSelected then acts on whichever row was tapped last.
-            obj_TABLE_INDIAPINLIST = (evnetArgs.Parameter as TABLE_INDIAPINLIST);
+            obj_TABLE_INDIAPINLIST = (eventArgs.Parameter as TABLE_INDIAPINLIST);
             var pop = new PopupMenu
             {
                 BindingContext = MenuPopupClass.Instance

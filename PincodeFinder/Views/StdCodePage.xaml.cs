@@ -84,15 +84,15 @@ namespace PincodeFinder.Views
                 List_CityInfo.Clear();
                 found = false;
                 string searchtxt = input_text;
-                foreach (Cityinformation items in Common.ModCommon.List_bothnameandcode)
+                foreach (Cityinformation item in Common.ModCommon.List_bothnameandcode)
                 {
                     // Matches case-insensitively on the name, or on the raw digits of the code;
                     // the two Replace forms let "NEWDELHI" find "New Delhi" and a typed space be
                     // ignored against the stored name.
-                    if (items.CityName.ToUpper().Contains(searchtxt.ToUpper()) || items.CityCode.Contains(searchtxt) ||
-                       items.CityName.ToUpper().Contains(searchtxt.ToUpper().Replace(" ", "")) || (items.CityName.ToUpper().Replace(" ", "")).Contains(searchtxt.ToUpper()))
+                    if (item.CityName.ToUpper().Contains(searchtxt.ToUpper()) || item.CityCode.Contains(searchtxt) ||
+                       item.CityName.ToUpper().Contains(searchtxt.ToUpper().Replace(" ", "")) || (item.CityName.ToUpper().Replace(" ", "")).Contains(searchtxt.ToUpper()))
                     {
-                        List_CityInfo.Add(items);
+                        List_CityInfo.Add(item);
                         found = true;
                     }
                 }
