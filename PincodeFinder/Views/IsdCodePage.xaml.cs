@@ -28,7 +28,7 @@ namespace PincodeFinder.Views
             }
 
             // On UWP the grid shows three columns instead of the one set in the page layout.
-            if (Device.RuntimePlatform == "UWP")
+            if (Device.RuntimePlatform == Device.UWP)
             {
 
                 ((GridItemsLayout)collectionISDcodelist.ItemsLayout).Span = 3;
@@ -48,14 +48,14 @@ namespace PincodeFinder.Views
                 Countryinformation info = new Countryinformation();
                 info.CountryCode = ModCommon.CountryCode[i];
                 info.CountryName = ModCommon.countryName[i];
-                if (Device.RuntimePlatform == "Android")
+                if (Device.RuntimePlatform == Device.Android)
                 {
                     // Flag paths are rewritten per platform: Android drops the folder prefix and
                     // UWP maps it to "Graphics/". On other platforms CountryFlag is not set, so no
                     // flag is shown.
                     info.CountryFlag = ModCommon.Flag_Images[i].Replace("/Images/", "");
                 }
-                else if (Device.RuntimePlatform == "UWP")
+                else if (Device.RuntimePlatform == Device.UWP)
                 {
                     info.CountryFlag = ModCommon.Flag_Images[i].Replace("/Images/", "Graphics/");
                 }
@@ -69,7 +69,7 @@ namespace PincodeFinder.Views
             // A null Text is ignored; an empty string restores the full list.
             if (txtNo.Text != null)
             {
-                selectedtext = txtNo.Text.ToString();
+                selectedtext = txtNo.Text;
                 SearchItems(selectedtext);
             }
         }
@@ -91,15 +91,14 @@ namespace PincodeFinder.Views
             {
                 List_CountryInfo.Clear();
                 found = false;
-                string search_text = input_text;
                 foreach (var item in ModCommon.List_savedCountry)
                 {
                     // Matches when the upper-cased name contains the upper-cased query, when the
                     // code contains the raw query, or when either side has its spaces removed
                     // first, so "NEWZEALAND" and "new zealand" both find a spaced name. Codes are
                     // matched without case or space handling.
-                    if (item.CountryName.ToUpper().Contains(search_text.ToUpper()) || item.CountryCode.Contains(search_text) ||
-                        item.CountryName.ToUpper().Contains(search_text.ToUpper().Replace(" ", "")) || item.CountryName.ToUpper().Replace(" ", "").Contains(search_text.ToUpper()))
+                    if (item.CountryName.ToUpper().Contains(input_text.ToUpper()) || item.CountryCode.Contains(input_text) ||
+                        item.CountryName.ToUpper().Contains(input_text.ToUpper().Replace(" ", "")) || item.CountryName.ToUpper().Replace(" ", "").Contains(input_text.ToUpper()))
                     {
                         List_CountryInfo.Add(item);
                         found = true;

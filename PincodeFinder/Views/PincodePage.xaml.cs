@@ -89,7 +89,7 @@ namespace PincodeFinder.Views
         {
             if (txtNo.Text != null)
             {
-                selectedtext = txtNo.Text.ToString();
+                selectedtext = txtNo.Text;
                 SearchItems(selectedtext);
             }
         }
@@ -107,7 +107,6 @@ namespace PincodeFinder.Views
             {
                 DB_PincodeListSearch.Clear();
                 found = false;
-                string userVal = input_text;
 
                 foreach (var item in ModCommon.List_DBPincode)
                 {
@@ -116,7 +115,7 @@ namespace PincodeFinder.Views
                     // the query with its spaces removed, or the name with its spaces removed
                     // contains the query. So "navi mumbai" and "navimumbai" both find "NAVI
                     // MUMBAI".
-                    if (item.PINCODEPLACE_NAME.ToUpper().Contains(userVal.ToUpper()) || item.PINCODEPLACE_NO.Contains(userVal) || item.PINCODEPLACE_NAME.ToUpper().Contains(userVal.ToUpper().Replace(" ", "")) || item.PINCODEPLACE_NAME.ToUpper().Replace(" ", "").Contains(userVal.ToUpper()))
+                    if (item.PINCODEPLACE_NAME.ToUpper().Contains(input_text.ToUpper()) || item.PINCODEPLACE_NO.Contains(input_text) || item.PINCODEPLACE_NAME.ToUpper().Contains(input_text.ToUpper().Replace(" ", "")) || item.PINCODEPLACE_NAME.ToUpper().Replace(" ", "").Contains(input_text.ToUpper()))
                     {
                         DB_PincodeListSearch.Add(item);
                         found = true;
@@ -142,10 +141,10 @@ namespace PincodeFinder.Views
 
         private void BtnThreeDotMenu_Tapped(object sender, EventArgs e)
         {
-            var eventArgs = (e as TappedEventArgs);
+            var eventArgs = e as TappedEventArgs;
             // The tapped row is kept here because the popup only passes back the item text, and
             // Popup_OnItemSelected then acts on whichever row was tapped last.
-            obj_TABLE_INDIAPINLIST = (eventArgs.Parameter as TABLE_INDIAPINLIST);
+            obj_TABLE_INDIAPINLIST = eventArgs.Parameter as TABLE_INDIAPINLIST;
             var pop = new PopupMenu
             {
                 BindingContext = MenuPopupClass.Instance

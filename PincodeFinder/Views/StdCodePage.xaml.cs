@@ -24,7 +24,7 @@ namespace PincodeFinder.Views
             InitializeComponent();
             collectionSTDcodelist.ItemsSource = ModCommon.List_bothnameandcode;
             // UWP shows three columns; other platforms keep the single column from the XAML.
-            if (Device.RuntimePlatform == "UWP") { (collectionSTDcodelist.ItemsLayout as Xamarin.Forms.GridItemsLayout).Span = 3; }
+            if (Device.RuntimePlatform == Device.UWP) { (collectionSTDcodelist.ItemsLayout as Xamarin.Forms.GridItemsLayout).Span = 3; }
         }
 
         private Cityinformation obj_Cityinformation { get; set; }
@@ -63,7 +63,7 @@ namespace PincodeFinder.Views
         {
             if (txtNo.Text != null)
             {
-                selectedtext = txtNo.Text.ToString();
+                selectedtext = txtNo.Text;
                 SearchItems(selectedtext);
             }
         }
@@ -83,14 +83,13 @@ namespace PincodeFinder.Views
             {
                 List_CityInfo.Clear();
                 found = false;
-                string searchtxt = input_text;
                 foreach (Cityinformation item in Common.ModCommon.List_bothnameandcode)
                 {
                     // Matches case-insensitively on the name, or on the raw digits of the code;
                     // the two Replace forms let "NEWDELHI" find "New Delhi" and a typed space be
                     // ignored against the stored name.
-                    if (item.CityName.ToUpper().Contains(searchtxt.ToUpper()) || item.CityCode.Contains(searchtxt) ||
-                       item.CityName.ToUpper().Contains(searchtxt.ToUpper().Replace(" ", "")) || (item.CityName.ToUpper().Replace(" ", "")).Contains(searchtxt.ToUpper()))
+                    if (item.CityName.ToUpper().Contains(input_text.ToUpper()) || item.CityCode.Contains(input_text) ||
+                       item.CityName.ToUpper().Contains(input_text.ToUpper().Replace(" ", "")) || item.CityName.ToUpper().Replace(" ", "").Contains(input_text.ToUpper()))
                     {
                         List_CityInfo.Add(item);
                         found = true;
